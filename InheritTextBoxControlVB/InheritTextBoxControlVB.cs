@@ -16,7 +16,7 @@ namespace InheritTextBoxControlVB
             base.OnTextChanged(e);
             // Green needs both an at-sign and a dot anywhere in the text, in any order; empty text
             // turns pink.
-            if (!(Text.IndexOf("@") == -1) && !(Text.IndexOf(".") == -1))
+            if (Text.IndexOf("@") != -1 && Text.IndexOf(".") != -1)
                 BackColor = Color.LightGreen;
             else
             {
